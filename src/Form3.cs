@@ -16,7 +16,7 @@ public partial class Form3 : System.Windows.Forms.Form
         /// as Length, Split or Trim on either one before it is assigned throws
         /// NullReferenceException.
         /// </summary>
-        string s,s_senden;
+        string message_buffer,s_senden;
         /// <summary>
         /// int arithmetic is unchecked by default, so a counter that keeps being incremented
         /// without a reset wraps from 2147483647 to -2147483648 instead of throwing. At one
