@@ -195,11 +195,11 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 				}
 				if (!GlobalRef.typ_b_d)
 				{
-					s_senden += "eichwpoff\rr0ofs\rr0vers\ruminofs\ruminvers\r";
+					s_senden += "eichwpoff\rrof0s\rrver0s\ruminofs\ruminvers\r";
 				}
 				if (GlobalRef.typ_f)
 				{
-					s_senden += "eichwpoff\rr1ofs\rr1vers\r";
+					s_senden += "eichwpoff\rrof1s\rrver1s\r";
 				}
 				if (GlobalRef.umess_vorhanden)
 				{
