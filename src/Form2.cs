@@ -304,6 +304,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             {
                 panel_abgleich_ui.Visible = true;
                 panel_ui.Visible = true;
+                panel_ri.Visible = true;
+                panel_pi.Visible = true;
                 mui_abfragen = true;
                 uiof_abfragen = true;
                 uiver_abfragen = true;
