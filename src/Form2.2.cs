@@ -764,6 +764,46 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_uiver_ValueChanged);
                             }
+                            else if (input[i].StartsWith("idafof="))
+                            {
+                                numericEdit_idafof.ValueChanged -=
+                                  new System.EventHandler(
+                                  numericEdit_idafof_ValueChanged);
+                                numericEdit_idafof.Value = h;
+                                numericEdit_idafof.ValueChanged +=
+                                  new System.EventHandler(
+                                  numericEdit_idafof_ValueChanged);
+                            }
+                            else if (input[i].StartsWith("idafver="))
+                            {
+                                numericEdit_idafver.ValueChanged -=
+                                  new System.EventHandler(
+                                  numericEdit_idafver_ValueChanged);
+                                numericEdit_idafver.Value = h;
+                                numericEdit_idafver.ValueChanged +=
+                                  new System.EventHandler(
+                                  numericEdit_idafver_ValueChanged);
+                            }
+                            else if (input[i].StartsWith("iiafof="))
+                            {
+                                numericEdit_iiafof.ValueChanged -=
+                                  new System.EventHandler(
+                                  numericEdit_iiafof_ValueChanged);
+                                numericEdit_iiafof.Value = h;
+                                numericEdit_iiafof.ValueChanged +=
+                                  new System.EventHandler(
+                                  numericEdit_iiafof_ValueChanged);
+                            }
+                            else if (input[i].StartsWith("iiafver="))
+                            {
+                                numericEdit_iiafver.ValueChanged -=
+                                  new System.EventHandler(
+                                  numericEdit_iiafver_ValueChanged);
+                                numericEdit_iiafver.Value = h;
+                                numericEdit_iiafver.ValueChanged +=
+                                  new System.EventHandler(
+                                  numericEdit_iiafver_ValueChanged);
+                            }
                         }
                     }
                 }

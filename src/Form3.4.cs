@@ -596,6 +596,38 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                 numericEdit_umessver.Value = value;
                                 numericEdit_umessver.ValueChanged += new System.EventHandler(this.numericEdit_umessver_ValueChanged);
                             }
+                            else
+                                if (message[i].StartsWith("idafof="))
+                            {
+
+                                numericEdit_idafof.ValueChanged -= new System.EventHandler(this.numericEdit_idafof_ValueChanged);
+                                numericEdit_idafof.Value = value;
+                                numericEdit_idafof.ValueChanged += new System.EventHandler(this.numericEdit_idafof_ValueChanged);
+                            }
+                            else
+                                if (message[i].StartsWith("idafver="))
+                            {
+
+                                numericEdit_idafver.ValueChanged -= new System.EventHandler(this.numericEdit_idafver_ValueChanged);
+                                numericEdit_idafver.Value = value;
+                                numericEdit_idafver.ValueChanged += new System.EventHandler(this.numericEdit_idafver_ValueChanged);
+                            }
+                            else
+                                if (message[i].StartsWith("iiafof="))
+                            {
+
+                                numericEdit_iiafof.ValueChanged -= new System.EventHandler(this.numericEdit_iiafof_ValueChanged);
+                                numericEdit_iiafof.Value = value;
+                                numericEdit_iiafof.ValueChanged += new System.EventHandler(this.numericEdit_iiafof_ValueChanged);
+                            }
+                            else
+                                if (message[i].StartsWith("iiafver="))
+                            {
+
+                                numericEdit_iiafver.ValueChanged -= new System.EventHandler(this.numericEdit_iiafver_ValueChanged);
+                                numericEdit_iiafver.Value = value;
+                                numericEdit_iiafver.ValueChanged += new System.EventHandler(this.numericEdit_iiafver_ValueChanged);
+                            }
                         }
                     }
                 }
