@@ -19,7 +19,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 await Ui.Until(() => Ui.Value(window, "numericEdit_ii") == 1.5, "ii to follow the set current");
                 await Ui.Until(() => Ui.Value(window, "numericEdit_pi") == 36 && Ui.Value(window, "numericEdit_ri") == 16, "pi and ri");
                 await Ui.Until(() => Ui.Get<Led>(window, "led_id").Value, "the id lamp");
+                Assert.True(Ui.Get<Panel>(window, "panel_pi").Visible && Ui.Get<Panel>(window, "panel_ri").Visible);
                 Assert.Equal(24, Ui.Value(window, "numericEdit_ui"));
+                Assert.Equal(128, Ui.Value(window, "numericEdit_idafof"));
                 Assert.Matches(@"^\d\d\.\d\d\.\d{4}$", Ui.Get<Label>(window, "label_abgleichdatum").Text);
                 await Ui.Type(window, "numericEdit_id", "0");
                 await Ui.Leave(window);
@@ -27,6 +29,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 window = await Ui.Connect("EL-E");
                 await Ui.Until(() => Ui.Value(window, "numericEdit_umess") == 24 && Ui.Value(window, "numericEdit_mumess") == 30, "umess and its averaging time");
                 await Ui.Until(() => Ui.Value(window, "numericEdit_umin") == 1 && Ui.Checked(window, "radioButton_sense_off"), "umin and sense");
+                await Ui.Until(() => Ui.Value(window, "numericEdit_iiafver") == 128, "the analog gain");
                 await Ui.Leave(window);
             });
         }
@@ -38,6 +41,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
             {
                 Form window = await Ui.Connect("EL-F");
                 await Ui.Type(window, "numericEdit_umin", "12,5");
+                await Ui.SlideToMiddle(window, "slide_umax");
                 await Ui.Click(window, "button_is_3");
                 await Ui.Click(window, "radioButton_shutd_on");
                 await Ui.Click(window, "radioButton_ra_1");
@@ -47,6 +51,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 await Ui.Until(() => Ui.Get<Led>(window, "led_r").Value, "the r lamp");
                 await Ui.Leave(window);
                 Assert.Equal(new[] { "umin=12500" }, Ui.Ask("EL-F", "umin?"));
+                Assert.Equal(new[] { "umax=30000" }, Ui.Ask("EL-F", "umax?"));
                 Assert.Equal(new[] { "is=10000" }, Ui.Ask("EL-F", "is?"));
                 Assert.Equal(new[] { "shutd=1" }, Ui.Ask("EL-F", "shutd?"));
                 Assert.Equal(new[] { "r=50000" }, Ui.Ask("EL-F", "r?"));

@@ -136,6 +136,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
             await Settle(form);
         }
 
+        /// <summary>Drags a slide with the mouse to the middle of its track and lets go.</summary>
+        public static async Task SlideToMiddle(Form form, string slide)
+        {
+            Control control = Get<Control>(form, slide);
+            MouseEventArgs middle = new MouseEventArgs(MouseButtons.Left, 1, control.Width / 2, control.Height / 2, 0);
+            foreach (string step in new[] { "OnMouseDown", "OnMouseMove", "OnMouseUp" })
+                typeof(Control).GetMethod(step, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { middle });
+            await Settle(form);
+        }
+
         /// <summary>Clicks and waits until what the click queued is sent and the answers already under way are read.</summary>
         public static async Task Step(Form form, string button)
         {
