@@ -82,13 +82,12 @@ namespace NationalInstruments.UI.WindowsForms
         double value;
         Range range = new Range(double.NegativeInfinity, double.PositiveInfinity);
         NumericFormatMode formatMode = NumericFormatMode.CreateSimpleDoubleMode();
-        NumericCoercionMode coercionMode;
-        double coercionInterval = 1;
 
         public event EventHandler ValueChanged;
 
         public NumericEdit()
         {
+            CoercionInterval = 1;
             ShowValue();
         }
 
@@ -97,7 +96,7 @@ namespace NationalInstruments.UI.WindowsForms
             get { return value; }
             set
             {
-                double coerced = range.Coerce(value, coercionMode, coercionInterval);
+                double coerced = range.Coerce(value, CoercionMode, CoercionInterval);
                 bool changed = coerced != this.value;
                 this.value = coerced;
                 ShowValue();
@@ -112,17 +111,8 @@ namespace NationalInstruments.UI.WindowsForms
             set { range = value; Value = this.value; }
         }
 
-        public double CoercionInterval
-        {
-            get { return coercionInterval; }
-            set { coercionInterval = value; Value = this.value; }
-        }
-
-        public NumericCoercionMode CoercionMode
-        {
-            get { return coercionMode; }
-            set { coercionMode = value; Value = this.value; }
-        }
+        public double CoercionInterval { get; set; }
+        public NumericCoercionMode CoercionMode { get; set; }
 
         public NumericFormatMode FormatMode
         {
@@ -180,11 +170,10 @@ namespace NationalInstruments.UI.WindowsForms
     {
         double value;
         Range range = new Range(0, 10);
-        NumericCoercionMode coercionMode;
-        double coercionInterval = 1;
 
         public Slide()
         {
+            CoercionInterval = 1;
             DoubleBuffered = true;
             FillColor = Color.Blue;
             FillBackColor = Color.DarkGray;
@@ -193,7 +182,7 @@ namespace NationalInstruments.UI.WindowsForms
         public double Value
         {
             get { return value; }
-            set { this.value = range.Coerce(value, coercionMode, coercionInterval); Invalidate(); }
+            set { this.value = range.Coerce(value, CoercionMode, CoercionInterval); Invalidate(); }
         }
 
         public Range Range
@@ -202,17 +191,8 @@ namespace NationalInstruments.UI.WindowsForms
             set { range = value; Value = this.value; }
         }
 
-        public double CoercionInterval
-        {
-            get { return coercionInterval; }
-            set { coercionInterval = value; Value = this.value; }
-        }
-
-        public NumericCoercionMode CoercionMode
-        {
-            get { return coercionMode; }
-            set { coercionMode = value; Value = this.value; }
-        }
+        public double CoercionInterval { get; set; }
+        public NumericCoercionMode CoercionMode { get; set; }
 
         public NumericOutOfRangeMode OutOfRangeMode { get; set; }
         public NumericFormatMode EditRangeNumericFormatMode { get; set; }
