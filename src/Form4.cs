@@ -195,11 +195,15 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 				}
 				if (!GlobalRef.typ_b_d)
 				{
-					s_senden += "eichwpoff\rrof0s\rrver0s\ruminofs\ruminvers\r";
+					s_senden += "eichwpoff\risofs\risvers\rrof0s\rrver0s\ruminofs\ruminvers\r";
 				}
 				if (GlobalRef.typ_f)
 				{
 					s_senden += "eichwpoff\rrof1s\rrver1s\r";
+				}
+				if (GlobalRef.r_bereich_100s && GlobalRef.r_bereich_10s && GlobalRef.typ_f)
+				{
+					s_senden += "eichwpoff\rrof2s\rrver2s\r";
 				}
 				if (GlobalRef.umess_vorhanden)
 				{
