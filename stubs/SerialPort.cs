@@ -253,24 +253,26 @@ namespace System.IO.Ports
             }
             if (text.EndsWith("?"))
             {
-                string value = Query(text.Substring(0, text.Length - 1));
-                return value == null ? Unknown() : Record(text.Substring(0, text.Length - 1) + "=" + value);
+                string queried = text.Substring(0, text.Length - 1);
+                string value = Query(queried);
+                return value == null ? Unknown() : Record(queried + "=" + value);
             }
 
             string[] parts = text.Split(' ');
             string name = parts[0];
             if (parts.Length == 1)
             {
+                string trim = name.Substring(0, name.Length - 1);
                 if (name == "eichwpoff" || name == "eichwpon")
                     writeProtected = name == "eichwpon";
-                else if (name == "abgds" || (name.EndsWith("s") && trims.Contains(name.Substring(0, name.Length - 1))))
+                else if (name == "abgds" || (name.EndsWith("s") && trims.Contains(trim)))
                 {
                     if (writeProtected)
                         return "";
                     if (name == "abgds")
                         count++;
                     else
-                        stored[name.Substring(0, name.Length - 1)] = values[name.Substring(0, name.Length - 1)];
+                        stored[trim] = values[trim];
                 }
                 else if (name == "abgle")
                     echo = true; // leaving the adjustment the load talks as after power-up again
