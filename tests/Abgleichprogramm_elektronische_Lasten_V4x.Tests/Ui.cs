@@ -33,6 +33,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 Control created = null;
                 Thread thread = new Thread(() =>
                 {
+                    // Not German: this thread must not touch Ui's statics while Ui's initializer waits for it.
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                     Application.ThreadException += (sender, e) => uiError = e.Exception;
                     created = new Control();
@@ -94,9 +95,10 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
         public static T Get<T>(object owner, string field)
         {
             Type type = owner.GetType();
-            while (type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            FieldInfo found;
+            while ((found = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic)) == null)
                 type = type.BaseType;
-            return (T)type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            return (T)found.GetValue(owner);
         }
 
         /// <summary>
