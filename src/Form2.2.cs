@@ -546,6 +546,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             double h;
             string[] input = new string[100000];
             char[] input2 = new char[1000];
+            // DataReceived comes on the port's worker thread: the reply is handled on the window's
+            // thread, where the port may have been closed in the meantime.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(
+                  serialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (!serialPort1.IsOpen)
+                return;
             // DataReceived can deliver a record in pieces. The unterminated tail kept from the
             // previous call is therefore prepended before splitting.
             s += serialPort1.ReadExisting();

@@ -22,6 +22,15 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             string[] message = new string[100000];
             char[] char_buffer = new char[1000];
 
+            // DataReceived comes on the port's worker thread: the reply is handled on the window's
+            // thread, where the port may have been closed in the meantime.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
+            if (!serialPort1.IsOpen)
+                return;
             // Text from earlier calls that did not yet end in "\n" is still in message_buffer, so
             // this read continues it rather than starting a new reply.
             message_buffer += serialPort1.ReadExisting();

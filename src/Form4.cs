@@ -264,6 +264,17 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 			// Received text is split at "\r". A segment ending in "\n" is a complete reply; any
 			// other segment is kept in s and joined to the next read.
 			string[] array = new string[100000];
+			// DataReceived comes on the port's worker thread: the reply is handled on the window's
+			// thread, where the port may have been closed in the meantime.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+				return;
+			}
+			if (!serialPort1.IsOpen)
+			{
+				return;
+			}
 			s += serialPort1.ReadExisting();
 			// A trailing "\r" is appended so the last complete reply is split off, leaving an
 			// empty remainder.

@@ -27,9 +27,9 @@ namespace System.IO.Ports
         static readonly HashSet<string> portsInUse = new HashSet<string>();
 
         readonly List<byte> input = new List<byte>();
-        SynchronizationContext context;
+        readonly object raising = new object();
         string portName = "COM1";
-        bool open;
+        volatile bool open;
 
         public SerialPort()
         {
@@ -41,7 +41,7 @@ namespace System.IO.Ports
             container.Add(this);
         }
 
-        /// <summary>Raised on the thread that opened the port, after a load's answer is queued.</summary>
+        /// <summary>Raised on a thread-pool thread, as by the real port, after a load's answer is queued; one event at a time.</summary>
         public event SerialDataReceivedEventHandler DataReceived;
 
         public static string[] GetPortNames()
@@ -62,6 +62,11 @@ namespace System.IO.Ports
 
         public int BaudRate { get; set; }
 
+        public bool IsOpen
+        {
+            get { return open; }
+        }
+
         public void Open()
         {
             if (open)
@@ -73,7 +78,6 @@ namespace System.IO.Ports
                 if (!portsInUse.Add(portName))
                     throw new UnauthorizedAccessException("Access to the port '" + portName + "' is denied.");
             }
-            context = SynchronizationContext.Current ?? new SynchronizationContext();
             open = true;
         }
 
@@ -81,7 +85,9 @@ namespace System.IO.Ports
         {
             if (!open)
                 return;
-            open = false;
+            // Like the real port, Close waits for an event being raised; none is raised after it.
+            lock (raising)
+                open = false;
             DiscardInBuffer();
             lock (portsInUse)
                 portsInUse.Remove(portName);
@@ -98,12 +104,15 @@ namespace System.IO.Ports
             lock (input)
                 input.AddRange(answer);
             // SerialDataReceivedEventArgs has no public constructor, and no handler reads it.
-            context.Post(delegate
+            ThreadPool.QueueUserWorkItem(delegate
             {
-                SerialDataReceivedEventHandler handler = DataReceived;
-                if (open && handler != null)
-                    handler(this, null);
-            }, null);
+                lock (raising)
+                {
+                    SerialDataReceivedEventHandler handler = DataReceived;
+                    if (open && handler != null)
+                        handler(this, null);
+                }
+            });
         }
 
         public int BytesToRead

@@ -36,6 +36,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                     // Not German: this thread must not touch Ui's statics while Ui's initializer waits for it.
                     Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                     Application.ThreadException += (sender, e) => uiError = e.Exception;
+                    // As Windows under a debugger: a control touched off its thread throws.
+                    Control.CheckForIllegalCrossThreadCalls = true;
                     created = new Control();
                     created.CreateControl();
                     ready.Set();
