@@ -174,7 +174,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 				array = textBox1.Lines;
 				string text = "";
 				int num = 0;
-				while (num < array.GetUpperBound(0))
+				while (num <= array.GetUpperBound(0))
 				{
 					if (array[num].Contains("of") || array[num].Contains("ver"))
 					{

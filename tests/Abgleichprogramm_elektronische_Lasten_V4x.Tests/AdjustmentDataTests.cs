@@ -77,7 +77,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 Form4 data = await ReadOut(window);
                 TextBox text = Ui.Get<TextBox>(data, "textBox1");
                 text.Text = Regex.Replace(Regex.Replace(text.Text, @"idof=\d+", "idof=70"), @"rof0=\d+", "rof0=80");
-                text.Text = Regex.Replace(text.Text, @"isof=\d+", "isof=71");
+                text.Text = Regex.Replace(Regex.Replace(text.Text, @"isof=\d+", "isof=71"), @"iiafver=\d+\s*$", "iiafver=129");
                 Task write = Ui.Click(data, "button_speichern_geraet");
                 Assert.Equal("Möchten Sie wirklich speichern?", await Ui.Answer(DialogResult.Yes));
                 await write;
@@ -89,6 +89,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 Assert.Contains("idof=70", stored);
                 Assert.Contains("rof0=80", stored);
                 Assert.Contains("isof=71", stored);
+                Assert.Contains("iiafver=129", stored);
                 Assert.Contains("abgd=" + DateTime.Now.ToString("ddMMyyyy").TrimStart('0'), stored);
             });
         }
