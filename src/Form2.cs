@@ -699,10 +699,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                 // per-channel store commands and the date. Everything is queued in one go and sent
                 // one command per tick in this order.
                 s_senden += "eichwpoff\r" + hilf_s;
-                // ToString("d") uses the current culture's short date pattern, and only dots are
-                // removed. With a dd.MM.yyyy pattern this gives eight digits ddMMyyyy. Other
-                // separators pass through unchanged.
-                datum = DateTime.Now.Date.ToString("d");
+                // The date is written as dd.MM.yyyy whatever the culture, and the dots are
+                // removed, which gives the eight digits ddMMyyyy.
+                datum = DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 s_senden += "abgd " + datum.Replace(".", "") + "\rabgds\r";
                 s_senden += "eichwpon\r";
                 speichern_fertig = false;

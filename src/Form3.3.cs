@@ -251,10 +251,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                 // The store commands are wrapped between "eichwpoff" and "eichwpon". The date
                 // commands fall inside the same window, so "eichwpon" has to come last.
                 s_senden = s_senden + "eichwpoff\r" + hilf_s;
-                // The date uses the current culture's short pattern. Only the dots are removed, so
-                // "dd.mm.yyyy" becomes "ddmmyyyy", but a culture with other separators would keep
-                // them.
-                string datum = System.DateTime.Now.Date.ToString("d");
+                // The date is written as "dd.mm.yyyy" whatever the culture, and the dots are
+                // removed, so it goes out as "ddmmyyyy".
+                string datum = System.DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
                 s_senden = s_senden + "abgd " + datum.Replace(".", "") + "\r";
                 s_senden = s_senden + "abgds" + "\r";
                 s_senden += "eichwpon\r";

@@ -213,7 +213,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 				{
 					s_senden += "eichwpoff\rumaxofs\rumaxvers\r";
 				}
-				string text2 = DateTime.Now.Date.ToString("d");
+				string text2 = DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
 				s_senden = s_senden + "abgd " + text2.Replace(".", "") + "\rabgds\reichwpon\r";
 				// Set only after the whole batch is queued, so the tick reports completion once,
 				// after the last command has gone out.

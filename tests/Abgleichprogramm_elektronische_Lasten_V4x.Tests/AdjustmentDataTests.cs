@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -78,6 +79,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 TextBox text = Ui.Get<TextBox>(data, "textBox1");
                 text.Text = Regex.Replace(Regex.Replace(text.Text, @"idof=\d+", "idof=70"), @"rof0=\d+", "rof0=80");
                 text.Text = Regex.Replace(Regex.Replace(text.Text, @"isof=\d+", "isof=71"), @"iiafver=\d+\s*$", "iiafver=129");
+                CultureInfo.CurrentCulture = new CultureInfo("en-US");
                 Task write = Ui.Click(data, "button_speichern_geraet");
                 Assert.Equal("Möchten Sie wirklich speichern?", await Ui.Answer(DialogResult.Yes));
                 await write;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -141,6 +142,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                     await Ui.Step(window, "button_rof_plus1");
                     Assert.Equal(range.Item2, Ui.Value(window, "numericEdit_rof"));
                 }
+                CultureInfo.CurrentCulture = new CultureInfo("en-US");
                 Task save = Ui.Click(window, "button_speichern");
                 Assert.Equal("Möchten Sie wirklich speichern?", await Ui.Answer(DialogResult.Yes));
                 await save;
@@ -151,6 +153,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 Assert.Contains("rof1=71", stored);
                 Assert.Contains("rof2=72", stored);
                 Assert.Contains("rof0=73", stored);
+                Assert.Contains("abgd=" + DateTime.Now.ToString("ddMMyyyy").TrimStart('0'), stored);
             });
         }
 
@@ -167,6 +170,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 await save;
                 Assert.True(Ui.Get<bool>(window, "speichern_fertig"));
                 await Ui.Until(() => Ui.Get<string>(window, "s_senden") == "", "iiof 60 to be sent");
+                CultureInfo.CurrentCulture = new CultureInfo("en-US");
                 save = Ui.Click(window, "button_speichern_ii");
                 await Ui.Answer(DialogResult.Yes);
                 await save;

@@ -21,7 +21,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
     /// </summary>
     static class Ui
     {
-        // The technicians work with German settings; the date sent with "abgd" relies on them.
+        // The technicians work with German settings.
         static readonly CultureInfo German = new CultureInfo("de-DE");
         static readonly Control host;
         static Exception uiError;
