@@ -387,6 +387,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             GlobalRef.maxis = 40;
             GlobalRef.maxpi = 6000;
             GlobalRef.maxri = 60000;
+            GlobalRef.teiler_i = 1000;
+            GlobalRef.teiler_pi = 10;
             GlobalRef.analog_vorhanden = true;
             GlobalRef.ui_vorhanden = true;
             GlobalRef.typ_b_d = false;
