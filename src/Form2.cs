@@ -418,6 +418,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                     else
                         MessageBox.Show("Too many faults. Software will be closed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
+                    return;
                 }
                 // Sends only up to and including the first "\r" per tick, so each queued command
                 // goes out on its own tick. Every fragment added to s_senden must end in "\r".

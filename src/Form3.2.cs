@@ -392,6 +392,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                     else
                        MessageBox.Show("Too many faults. Software will be closed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
+                    return;
                 }
                 #endregion Fehler
 

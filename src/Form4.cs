@@ -116,6 +116,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 						MessageBox.Show("Too many faults. Software will be closed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 					Close();
+					return;
 				}
 				// Each 10 ms tick writes exactly one command, up to and including its first "\r",
 				// so queued commands reach the device one per tick.
