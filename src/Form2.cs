@@ -651,6 +651,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             Form4 f4 = new Form4();
             AddOwnedForm(f4);
             f4.ShowDialog();
+            f4.Dispose();
             port_oeffnen();
         }
 

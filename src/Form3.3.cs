@@ -854,6 +854,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             this.AddOwnedForm(frm);
             // ShowDialog blocks until Form4 is closed, so the port is reopened only afterwards.
             frm.ShowDialog();
+            frm.Dispose();
             // The timer is not re-enabled in this method.
             port_oeffnen();
         }
