@@ -245,6 +245,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 					System.IO.Stream stream = openFileDialog1.OpenFile();
 					System.IO.StreamReader streamReader = new System.IO.StreamReader(stream);
 					textBox1.Text = streamReader.ReadToEnd();
+					streamReader.Close();
 				}
 			}
 			catch
