@@ -27,10 +27,12 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Tests
                 await Ui.Type(window, "numericEdit_id", "0");
                 await Ui.Leave(window);
 
+                // The write-back test may have changed the analog gain the load holds.
+                string gain = Ui.Ask("EL-E", "iiafver?")[0];
                 window = await Ui.Connect("EL-E");
                 await Ui.Until(() => Ui.Value(window, "numericEdit_umess") == 24 && Ui.Value(window, "numericEdit_mumess") == 30, "umess and its averaging time");
                 await Ui.Until(() => Ui.Value(window, "numericEdit_umin") == 1 && Ui.Checked(window, "radioButton_sense_off"), "umin and sense");
-                await Ui.Until(() => Ui.Value(window, "numericEdit_iiafver") == 128, "the analog gain");
+                await Ui.Until(() => "iiafver=" + Ui.Value(window, "numericEdit_iiafver") == gain, "the analog gain");
                 await Ui.Leave(window);
             });
         }
