@@ -7,7 +7,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 {
 	public partial class Form3 : Form
 {
-		private void InitializeComponentPart5()
+		private void InitializeCurrentAndResistancePanels()
 		{
 			this.panel_abgleich_id.BorderStyle = BorderStyle.FixedSingle;
 			this.panel_abgleich_id.Controls.Add(this.panel_gain_id);
@@ -826,7 +826,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 			this.numericEdit_r.Name = "numericEdit_r";
 		}
 
-		private void InitializeComponentPart6()
+		private void InitializeResistanceTrimAndWindow()
 		{
 			this.numericEdit_r.OutOfRangeMode = NumericOutOfRangeMode.CoerceToRange;
 			this.numericEdit_r.Range = new NationalInstruments.UI.Range(0.0, 10.0);

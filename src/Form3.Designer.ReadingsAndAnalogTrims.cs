@@ -11,7 +11,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         /// <summary>
         /// Offset and gain edits clamp to 0..255, averaging times to 0.1..300 ms.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeReadingsAndAnalogTrims()
         {
             this.label_ri.TabIndex = 324;
             this.label_ri.Text = "Widerstand ri";

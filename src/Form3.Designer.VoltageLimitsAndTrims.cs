@@ -9,7 +9,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         /// <summary>
         /// Out-of-range entries are clamped, not rejected: offsets 0–128, gains 0–4096.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeVoltageLimitsAndTrims()
         {
             this.numericEdit_umax_ic.Location = new System.Drawing.Point(135, 2);
             this.numericEdit_umax_ic.Name = "numericEdit_umax_ic";

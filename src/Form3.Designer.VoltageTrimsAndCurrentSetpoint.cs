@@ -2,7 +2,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 {
     public partial class Form3
     {
-        private void InitializeComponentPart4()
+        private void InitializeVoltageTrimsAndCurrentSetpoint()
         {
 
             this.button_umaxver_plus1000.Text = "+";

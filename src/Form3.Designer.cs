@@ -1045,11 +1045,11 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         this.label_ri.Location = new System.Drawing.Point(5, 5);
         this.label_ri.Name = "label_ri";
         this.label_ri.Size = new System.Drawing.Size(96, 16);
-        this.InitializeComponentPart2();
-        this.InitializeComponentPart3();
-        this.InitializeComponentPart4();
-        this.InitializeComponentPart5();
-        this.InitializeComponentPart6();
+        this.InitializeReadingsAndAnalogTrims();
+        this.InitializeVoltageLimitsAndTrims();
+        this.InitializeVoltageTrimsAndCurrentSetpoint();
+        this.InitializeCurrentAndResistancePanels();
+        this.InitializeResistanceTrimAndWindow();
         }
     }
 }
