@@ -544,8 +544,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         {
             int i, j, w, messwert;
             double h;
-            string[] input = new string[100000];
-            char[] input2 = new char[1000];
+            string[] message;
+            char[] char_buffer;
             // DataReceived comes on the port's worker thread: the reply is handled on the window's
             // thread, where the port may have been closed in the meantime.
             if (InvokeRequired)
@@ -558,84 +558,84 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                 return;
             // DataReceived can deliver a record in pieces. The unterminated tail kept from the
             // previous call is therefore prepended before splitting.
-            s += serialPort1.ReadExisting();
+            message_buffer += serialPort1.ReadExisting();
             // A record counts as complete once its '\n' has arrived. Appending '\r' lets the final
             // record split off as complete now, instead of waiting for the next chunk to bring the
             // separator.
-            if (s.EndsWith("\n"))
-                s += '\r';
+            if (message_buffer.EndsWith("\n"))
+                message_buffer += '\r';
             // Records are separated by '\r', and each complete record ends in '\n'. For
             // "ui=5\n\rii=" the split gives "ui=5\n" and "ii=". The second piece has no '\n' yet,
             // so it is carried over to the next call.
-            input = s.Split('\r');
+            message = message_buffer.Split('\r');
             // Cleared before the loop so that only an unterminated piece found below survives into
             // the next call.
-            s = "";
-            for (i = 0; i < input.Length; i++)
+            message_buffer = "";
+            for (i = 0; i < message.Length; i++)
             {
-                // A piece without '\n' is an incomplete record and is stored in s by the else
-                // branch. The empty piece left after a trailing '\r' also lands there, which
-                // leaves s empty.
-                if (input[i].EndsWith("\n"))
+                // A piece without '\n' is an incomplete record and is stored in message_buffer by
+                // the else branch. The empty piece left after a trailing '\r' also lands there,
+                // which leaves message_buffer empty.
+                if (message[i].EndsWith("\n"))
                 {
                     // Each reply to an unknown command counts as one communication error.
-                    if (input[i] == "Befehl unbekannt\n")
+                    if (message[i] == "Befehl unbekannt\n")
                         fehler_kommunikation++;
-                    else if (input[i].StartsWith("abgd="))
+                    else if (message[i].StartsWith("abgd="))
                         label_abgleichdatum.Text =
-                          input[i].Substring(5, input[i].Length - 6).PadLeft(
+                          message[i].Substring(5, message[i].Length - 6).PadLeft(
                             8, '0').Insert(2, ".").Insert(5, ".");
-                    else if (input[i].StartsWith("abgz="))
+                    else if (message[i].StartsWith("abgz="))
                         label_abgleichzaehler.Text =
-                          input[i].Substring(5, input[i].Length - 6);
+                          message[i].Substring(5, message[i].Length - 6);
                     else
                     {
                         // w points two characters past '='. The Substring below then starts just
                         // after '=' and stops before the '\n'. For "ui=1234\n", '=' is at 2, w is
                         // 4, and Substring(3, 4) gives "1234".
-                        w = input[i].IndexOf("=", 0) + 2;
+                        w = message[i].IndexOf("=", 0) + 2;
                         if (w >= 0)
                         {
-                            input2 = input[i].Substring(
-                              w - 1, input[i].Length - w).ToCharArray();
+                            char_buffer = message[i].Substring(
+                              w - 1, message[i].Length - w).ToCharArray();
                             // The value is built up as a decimal integer. A unit letter rescales
                             // what has been read so far, so it only has effect after the digits.
                             h = 0;
-                            for (j = 0; j <= input2.GetUpperBound(0); j++)
+                            for (j = 0; j <= char_buffer.GetUpperBound(0); j++)
                             {
                                 // 'u' divides by 1000000, 'm' divides by 1000 and 's' multiplies
                                 // by 1000. So "25m" yields 0.025 and "3s" yields 3000.
-                                if (input2[j] == 'u')
+                                if (char_buffer[j] == 'u')
                                     h /= 1000000;
-                                else if (input2[j] == 'm')
+                                else if (char_buffer[j] == 'm')
                                     h /= 1000;
-                                else if (input2[j] == 's')
+                                else if (char_buffer[j] == 's')
                                     h *= 1000;
                                 else
                                 {
                                     // Each digit shifts the accumulated value one decimal place to
                                     // the left: "123" runs 1, 12, 123.
                                     h *= 10;
-                                    h += input2[j] - '0';
+                                    h += char_buffer[j] - '0';
                                 }
                             }
                             // Integer copy used for the flag and bit tests below. The cast
                             // truncates toward zero, so 2.9 becomes 2.
-                            messwert = (System.Int32)h;
+                            messwert = (int)h;
                             // ui arrives in thousandths, so 12345 shows as 12.345. ri arrives in
                             // hundredths, so 250 shows as 2.5. ii and pi are divided by the
                             // divisors held in GlobalRef.
-                            if (input[i].StartsWith("ui="))
+                            if (message[i].StartsWith("ui="))
                                 numericEdit_ui.Value = h / 1000;
-                            else if (input[i].StartsWith("ii="))
+                            else if (message[i].StartsWith("ii="))
                                 numericEdit_ii.Value =
                                   h / GlobalRef.teiler_i;
-                            else if (input[i].StartsWith("ri="))
+                            else if (message[i].StartsWith("ri="))
                                 numericEdit_ri.Value = h / 100;
-                            else if (input[i].StartsWith("pi="))
+                            else if (message[i].StartsWith("pi="))
                                 numericEdit_pi.Value =
                                   h / GlobalRef.teiler_pi;
-                            else if (input[i].StartsWith("mui="))
+                            else if (message[i].StartsWith("mui="))
                             {
                                 // The handler is detached while the value read from the device is
                                 // written. This keeps the update from queuing the same value back
@@ -650,7 +650,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_mui_ValueChanged);
                             }
-                            else if (input[i].StartsWith("mii="))
+                            else if (message[i].StartsWith("mii="))
                             {
                                 numericEdit_mii.ValueChanged -=
                                   new System.EventHandler(
@@ -660,7 +660,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_mii_ValueChanged);
                             }
-                            else if (input[i].StartsWith("id="))
+                            else if (message[i].StartsWith("id="))
                             {
                                 numericEdit_id.ValueChanged -=
                                   new System.EventHandler(
@@ -675,7 +675,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_id_ValueChanged);
                             }
-                            else if (input[i].StartsWith("saf="))
+                            else if (message[i].StartsWith("saf="))
                             {
                                 // Only exactly 1 checks the box; 0 or any other number clears it.
                                 if (messwert == 1)
@@ -683,7 +683,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                 else
                                     checkBox_idaf.Checked = false;
                             }
-                            else if (input[i].StartsWith("m1="))
+                            else if (message[i].StartsWith("m1="))
                             {
                                 // m1 is a bit field, and each lamp follows one bit: 0x0004 led_id,
                                 // 0x0008 led_is, 0x0040 led_ps and 0x0200 led_t. A value of 0x0044
@@ -712,7 +712,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                 else
                                     radioButton_shutd_off.Checked = true;
                             }
-                            else if (input[i].StartsWith("idof="))
+                            else if (message[i].StartsWith("idof="))
                             {
                                 numericEdit_idof.ValueChanged -=
                                   new System.EventHandler(
@@ -724,7 +724,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_idof_ValueChanged);
                             }
-                            else if (input[i].StartsWith("idver="))
+                            else if (message[i].StartsWith("idver="))
                             {
                                 numericEdit_idver.ValueChanged -=
                                   new System.EventHandler(
@@ -734,7 +734,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_idver_ValueChanged);
                             }
-                            else if (input[i].StartsWith("iiof="))
+                            else if (message[i].StartsWith("iiof="))
                             {
                                 numericEdit_iiof.ValueChanged -=
                                   new System.EventHandler(
@@ -744,7 +744,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_iiof_ValueChanged);
                             }
-                            else if (input[i].StartsWith("iiver="))
+                            else if (message[i].StartsWith("iiver="))
                             {
                                 numericEdit_iiver.ValueChanged -=
                                   new System.EventHandler(
@@ -754,7 +754,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_iiver_ValueChanged);
                             }
-                            else if (input[i].StartsWith("uiof="))
+                            else if (message[i].StartsWith("uiof="))
                             {
                                 numericEdit_uiof.ValueChanged -=
                                   new System.EventHandler(
@@ -764,7 +764,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_uiof_ValueChanged);
                             }
-                            else if (input[i].StartsWith("uiver="))
+                            else if (message[i].StartsWith("uiver="))
                             {
                                 numericEdit_uiver.ValueChanged -=
                                   new System.EventHandler(
@@ -774,7 +774,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_uiver_ValueChanged);
                             }
-                            else if (input[i].StartsWith("idafof="))
+                            else if (message[i].StartsWith("idafof="))
                             {
                                 numericEdit_idafof.ValueChanged -=
                                   new System.EventHandler(
@@ -784,7 +784,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_idafof_ValueChanged);
                             }
-                            else if (input[i].StartsWith("idafver="))
+                            else if (message[i].StartsWith("idafver="))
                             {
                                 numericEdit_idafver.ValueChanged -=
                                   new System.EventHandler(
@@ -794,7 +794,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_idafver_ValueChanged);
                             }
-                            else if (input[i].StartsWith("iiafof="))
+                            else if (message[i].StartsWith("iiafof="))
                             {
                                 numericEdit_iiafof.ValueChanged -=
                                   new System.EventHandler(
@@ -804,7 +804,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                   new System.EventHandler(
                                   numericEdit_iiafof_ValueChanged);
                             }
-                            else if (input[i].StartsWith("iiafver="))
+                            else if (message[i].StartsWith("iiafver="))
                             {
                                 numericEdit_iiafver.ValueChanged -=
                                   new System.EventHandler(
@@ -818,7 +818,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                     }
                 }
                 else
-                    s = input[i];
+                    message_buffer = message[i];
             }
         }
 

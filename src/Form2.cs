@@ -11,7 +11,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         /// one per tick. Handlers only append to it and never write to the port directly, so user
         /// commands and polling queries never interleave within a tick.
         /// </summary>
-        string s, s_senden;
+        string message_buffer, s_senden;
         int zaehler_timer1, fehler_kommunikation, wert_id_button1, wert_id_button2, wert_id_button3, wert_id_button4, wert_id_button5, wert_id_button6, wert_id_button7, wert_id_button8;
         /// <summary>
         /// Each *_abfragen flag gates one query in the poll cycle. Setting it false skips that
@@ -406,7 +406,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            int bb;
+            int idx;
             try
             {
                 // More than four counted communication faults stop polling and close the form.
@@ -427,9 +427,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                 // leaves "mii 30ms\r" for the next.
                 if (s_senden != "")
                 {
-                    bb = s_senden.IndexOf("\r");
-                    serialPort1.Write(s_senden.Substring(0, bb + 1));
-                    s_senden = s_senden.Remove(0, bb + 1);
+                    idx = s_senden.IndexOf("\r");
+                    serialPort1.Write(s_senden.Substring(0, idx + 1));
+                    s_senden = s_senden.Remove(0, idx + 1);
                 }
                 else
                 {

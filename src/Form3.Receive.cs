@@ -19,8 +19,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         {
             int last, index, x;
             double value;
-            string[] message = new string[100000];
-            char[] char_buffer = new char[1000];
+            string[] message;
+            char[] char_buffer;
 
             // DataReceived comes on the port's worker thread: the reply is handled on the window's
             // thread, where the port may have been closed in the meantime.

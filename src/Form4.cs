@@ -9,7 +9,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 {
 	public class Form4 : Form
 	{
-		private string s;
+		private string message_buffer;
 
 		private string s_senden;
 
@@ -122,9 +122,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 				// so queued commands reach the device one per tick.
 				if (s_senden != "")
 				{
-					int num = s_senden.IndexOf("\r");
-					serialPort1.Write(s_senden.Substring(0, num + 1));
-					s_senden = s_senden.Remove(0, num + 1);
+					int idx = s_senden.IndexOf("\r");
+					serialPort1.Write(s_senden.Substring(0, idx + 1));
+					s_senden = s_senden.Remove(0, idx + 1);
 				}
 				else if (!speichern_fertig)
 				{
@@ -168,23 +168,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 		/// </summary>
 		private void button_speichern_geraet_Click(object sender, EventArgs e)
 		{
-			string[] array = new string[100];
+			string[] lines;
 			DialogResult dialogResult = (!GlobalRef.english) ? MessageBox.Show("Möchten Sie wirklich speichern?", "Eichwerte in Netzgerät speichern", MessageBoxButtons.YesNo, MessageBoxIcon.Question) : MessageBox.Show("Do you want save?", "Save adjustment values to power supply", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 			if (dialogResult == DialogResult.Yes)
 			{
-				array = textBox1.Lines;
-				string text = "";
-				int num = 0;
-				while (num <= array.GetUpperBound(0))
+				lines = textBox1.Lines;
+				string befehle = "";
+				int i = 0;
+				while (i <= lines.GetUpperBound(0))
 				{
-					if (array[num].Contains("of") || array[num].Contains("ver"))
+					if (lines[i].Contains("of") || lines[i].Contains("ver"))
 					{
-						text = text + array[num] + "\r";
+						befehle = befehle + lines[i] + "\r";
 					}
-					num++;
+					i++;
 				}
-				text = text.Replace("=", " ");
-				s_senden += text;
+				befehle = befehle.Replace("=", " ");
+				s_senden += befehle;
 				s_senden += "eichwpoff\ridofs\ridvers\riiofs\riivers\r";
 				if (GlobalRef.analog_vorhanden)
 				{
@@ -214,8 +214,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 				{
 					s_senden += "eichwpoff\rumaxofs\rumaxvers\r";
 				}
-				string text2 = DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
-				s_senden = s_senden + "abgd " + text2.Replace(".", "") + "\rabgds\reichwpon\r";
+				string datum = DateTime.Now.Date.ToString("dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture);
+				s_senden = s_senden + "abgd " + datum.Replace(".", "") + "\rabgds\reichwpon\r";
 				// Set only after the whole batch is queued, so the tick reports completion once,
 				// after the last command has gone out.
 				speichern_fertig = false;
@@ -264,8 +264,8 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 		private void serialPort1_DataReceived(object sender, System.IO.Ports.SerialDataReceivedEventArgs e)
 		{
 			// Received text is split at "\r". A segment ending in "\n" is a complete reply; any
-			// other segment is kept in s and joined to the next read.
-			string[] array = new string[100000];
+			// other segment is kept in message_buffer and joined to the next read.
+			string[] message;
 			// DataReceived comes on the port's worker thread: the reply is handled on the window's
 			// thread, where the port may have been closed in the meantime.
 			if (InvokeRequired)
@@ -277,61 +277,61 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 			{
 				return;
 			}
-			s += serialPort1.ReadExisting();
+			message_buffer += serialPort1.ReadExisting();
 			// A trailing "\r" is appended so the last complete reply is split off, leaving an
 			// empty remainder.
-			if (s.EndsWith("\n"))
+			if (message_buffer.EndsWith("\n"))
 			{
-				s += "\r";
+				message_buffer += "\r";
 			}
-			array = s.Split('\r');
-			s = "";
-			for (int i = 0; i < array.Length; i++)
+			message = message_buffer.Split('\r');
+			message_buffer = "";
+			for (int i = 0; i < message.Length; i++)
 			{
-				if (array[i].EndsWith("\n"))
+				if (message[i].EndsWith("\n"))
 				{
-					array[i] = array[i].Replace("\n", "\r\n");
+					message[i] = message[i].Replace("\n", "\r\n");
 					// Only adds a heading; the same line still falls through to the "of" branch
 					// below.
-					if (array[i].StartsWith("idof"))
+					if (message[i].StartsWith("idof"))
 					{
 						textBox1.Text += "\r\nEichdaten:\r\n";
 					}
-					if (array[i].StartsWith("Befehl unbekannt"))
+					if (message[i].StartsWith("Befehl unbekannt"))
 					{
 						fehler_kommunikation++;
 					}
-					else if (array[i].StartsWith("EL "))
+					else if (message[i].StartsWith("EL "))
 					{
-						textBox1.Text = textBox1.Text + "Typ: " + array[i];
+						textBox1.Text = textBox1.Text + "Typ: " + message[i];
 					}
-					else if (array[i].StartsWith("EL"))
+					else if (message[i].StartsWith("EL"))
 					{
-						textBox1.Text = textBox1.Text + "Seriennummer: " + array[i];
+						textBox1.Text = textBox1.Text + "Seriennummer: " + message[i];
 					}
-					else if (array[i].StartsWith("Version "))
+					else if (message[i].StartsWith("Version "))
 					{
-						textBox1.Text += array[i];
+						textBox1.Text += message[i];
 					}
-					else if (array[i].StartsWith("abgd="))
+					else if (message[i].StartsWith("abgd="))
 					{
 						// The value still carries "\r\n", so eight digits make ten characters.
 						// "1052023\r\n" pads to "01052023\r\n", then becomes "01.05.2023\r\n".
-						textBox1.Text = textBox1.Text + "Abgleichdatum: " + array[i].Substring(5, array[i].Length - 5).PadLeft(10, '0').Insert(2, ".")
+						textBox1.Text = textBox1.Text + "Abgleichdatum: " + message[i].Substring(5, message[i].Length - 5).PadLeft(10, '0').Insert(2, ".")
 							.Insert(5, ".");
 					}
-					else if (array[i].StartsWith("abgz="))
+					else if (message[i].StartsWith("abgz="))
 					{
-						textBox1.Text = textBox1.Text + "Zähler Abgleich: " + array[i].Substring(5, array[i].Length - 5);
+						textBox1.Text = textBox1.Text + "Zähler Abgleich: " + message[i].Substring(5, message[i].Length - 5);
 					}
-					else if (array[i].Contains("of") || array[i].Contains("ver"))
+					else if (message[i].Contains("of") || message[i].Contains("ver"))
 					{
-						textBox1.Text += array[i];
+						textBox1.Text += message[i];
 					}
 				}
 				else
 				{
-					s = array[i];
+					message_buffer = message[i];
 				}
 			}
 		}
