@@ -17,7 +17,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         /// </summary>
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            int last, index, x;
+            int last, messwert;
             double value;
             string[] message;
             char[] char_buffer;
@@ -89,7 +89,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                         last = message[i].IndexOf("=", 0) + 2;
                         if (last >= 0)
                         {
-                            char_buffer = message[i].Substring(last - 1, (message[i].Length) - last).ToCharArray();
+                            char_buffer = message[i].Substring(last - 1, message[i].Length - last).ToCharArray();
                             value = 0;
                             // Every character that is not a unit letter is taken as a decimal
                             // digit (char minus '0'). A unit letter scales the value collected so
@@ -108,13 +108,13 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                 else
                                 {
                                     value *= 10;
-                                    value += (char_buffer[ii] - 48);
+                                    value += char_buffer[ii] - '0';
                                 }
 
                             }
                             // Truncated integer copy of the value. The range reply (ra=) and the
                             // bit field (m1=) use this copy.
-                            x = (int)value;
+                            messwert = (int)value;
                             // Each prefix includes '=', so "umax=" does not match "umaxic=" and
                             // "r=" does not match "ra=" or "rof0=". Because of this the order of
                             // the branches does not matter for these keys.
@@ -215,10 +215,11 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                             {
                                 // The range switch runs only when the device reports a range
                                 // different from the radio button already checked. Repeating ra=
-                                // replies therefore do not reset r to 0 each time. x = 0 means
-                                // 100S or 10S, depending on GlobalRef.r_bereich_100s. x = 2 means
-                                // 10S when GlobalRef.r_bereich_10s is set. x = 1 means 1S.
-                                if (((x == 0) && ((GlobalRef.r_bereich_100s == true) && (radioButton_ra_100.Checked == false))) || ((x == 0) && ((GlobalRef.r_bereich_100s == false) && (radioButton_ra_10.Checked == false))) || ((x == 2) && ((GlobalRef.r_bereich_10s == true) && (radioButton_ra_10.Checked == false))) || ((x == 1) && (radioButton_ra_1.Checked == false)))
+                                // replies therefore do not reset r to 0 each time. messwert = 0
+                                // means 100S or 10S, depending on GlobalRef.r_bereich_100s.
+                                // messwert = 2 means 10S when GlobalRef.r_bereich_10s is set.
+                                // messwert = 1 means 1S.
+                                if (((messwert == 0) && ((GlobalRef.r_bereich_100s == true) && (radioButton_ra_100.Checked == false))) || ((messwert == 0) && ((GlobalRef.r_bereich_100s == false) && (radioButton_ra_10.Checked == false))) || ((messwert == 2) && ((GlobalRef.r_bereich_10s == true) && (radioButton_ra_10.Checked == false))) || ((messwert == 1) && (radioButton_ra_1.Checked == false)))
                                 {
                                     numericEdit_r.ValueChanged -= new System.EventHandler(this.numericEdit_r_ValueChanged);
                                     // Set to 0 before max_r and the ranges change, so the old
@@ -227,7 +228,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                     slide_r.Value = 0;
                                     // 100S range: three decimals and divisor 1000. The preset
                                     // buttons run from 10mS to 100S.
-                                    if ((x == 0) && (GlobalRef.r_bereich_100s == true))
+                                    if ((messwert == 0) && (GlobalRef.r_bereich_100s == true))
                                     { //radiobutton fuer 100Seinstellen
                                         radioButton_ra_1.Checked = false;
                                         radioButton_ra_10.Checked = false;
@@ -247,7 +248,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                     }
                                     // 10S range: four decimals and divisor 10000. The presets are
                                     // one decade below the 100S range.
-                                    if (((x == 0) && (GlobalRef.r_bereich_100s == false)) || ((x == 2) && (GlobalRef.r_bereich_10s == true)))
+                                    if (((messwert == 0) && (GlobalRef.r_bereich_100s == false)) || ((messwert == 2) && (GlobalRef.r_bereich_10s == true)))
                                     {
                                         radioButton_ra_1.Checked = false;
                                         radioButton_ra_100.Checked = false;
@@ -267,7 +268,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                     }
                                     // 1S range: five decimals and divisor 100000. The presets are
                                     // one decade below the 10S range.
-                                    if (x == 1)
+                                    if (messwert == 1)
                                     {
                                         radioButton_ra_10.Checked = false;
                                         radioButton_ra_100.Checked = false;
@@ -304,7 +305,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                                                                     if (message[i].StartsWith("saf="))
                             {
                                 // Only exactly 1 checks the box. Any other value clears it.
-                                if (x == 1)
+                                if (messwert == 1)
                                     checkBox_idaf.Checked = true;
                                 else
                                     checkBox_idaf.Checked = false;
@@ -380,39 +381,39 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                                 // The status word holds one flag per bit: bit 0 umax, bit 2 id,
                                 // bit 3 is, bit 5 r, bit 6 ps, bit 9 t, bit 10 shutdown and bit 11
                                 // sense. Example: 517 (0b1000000101) lights umax, id and t.
-                                if ((x & 1) != 0)
+                                if ((messwert & 1) != 0)
                                     led_umax.Value = true;
                                 else
                                     led_umax.Value = false;
 
-                                if ((x & 0b100) != 0)
+                                if ((messwert & 0b100) != 0)
                                     led_id.Value = true;
                                 else
                                     led_id.Value = false;
-                                if ((x & 0b1000) != 0)
+                                if ((messwert & 0b1000) != 0)
                                     led_is.Value = true;
                                 else
                                     led_is.Value = false;
 
-                                if ((x & 0b100000) != 0)
+                                if ((messwert & 0b100000) != 0)
                                     led_r.Value = true;
                                 else
                                     led_r.Value = false;
-                                if ((x & 0b1000000) != 0)
+                                if ((messwert & 0b1000000) != 0)
                                     led_ps.Value = true;
                                 else
                                     led_ps.Value = false;
-                                if ((x & 0b1000000000) != 0)
+                                if ((messwert & 0b1000000000) != 0)
                                     led_t.Value = true;
                                 else
                                     led_t.Value = false;
                                 // For these two flags one radio button of each pair is checked,
                                 // and nothing else is changed.
-                                if ((x & 0b10000000000) != 0)
+                                if ((messwert & 0b10000000000) != 0)
                                     radioButton_shutd_on.Checked = true;
                                 else
                                     radioButton_shutd_off.Checked = true;
-                                if ((x & 0b100000000000) != 0)
+                                if ((messwert & 0b100000000000) != 0)
                                     radioButton_sense_on.Checked = true;
                                 else
                                     radioButton_sense_off.Checked = true;
