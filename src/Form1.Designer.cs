@@ -49,7 +49,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             this.radioButton_english = new System.Windows.Forms.RadioButton();
             this.button_vorschau_el_d = new System.Windows.Forms.Button();
             this.button_vorschau_el_f = new System.Windows.Forms.Button();
-            this.labelableichprghinweis = new System.Windows.Forms.Label();
+            this.labelabgleichprghinweis = new System.Windows.Forms.Label();
             this.labelabgleichprgtest = new System.Windows.Forms.Label();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
             this.listView1 = new System.Windows.Forms.ListView();
@@ -150,7 +150,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             this.button_vorschau_el_d.TabStop = false;
             this.button_vorschau_el_d.Text = "Vorschau EL D";
             this.button_vorschau_el_d.UseVisualStyleBackColor = true;
-            this.button_vorschau_el_d.Click += new System.EventHandler(this.button_vorschauel_d_Click);
+            this.button_vorschau_el_d.Click += new System.EventHandler(this.button_vorschau_el_d_Click);
             // 
             // button_vorschau_el_f
             // 
@@ -164,15 +164,15 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             this.button_vorschau_el_f.UseVisualStyleBackColor = true;
             this.button_vorschau_el_f.Click += new System.EventHandler(this.button_vorschau_el_f_Click);
             // 
-            // labelableichprghinweis
+            // labelabgleichprghinweis
             // 
-            this.labelableichprghinweis.AutoSize = true;
-            this.labelableichprghinweis.ForeColor = System.Drawing.Color.Black;
-            this.labelableichprghinweis.Location = new System.Drawing.Point(250, 365);
-            this.labelableichprghinweis.Name = "labelableichprghinweis";
-            this.labelableichprghinweis.Size = new System.Drawing.Size(280, 13);
-            this.labelableichprghinweis.TabIndex = 150;
-            this.labelableichprghinweis.Text = "Die Software erkennt die eletronische Last selbstständig.";
+            this.labelabgleichprghinweis.AutoSize = true;
+            this.labelabgleichprghinweis.ForeColor = System.Drawing.Color.Black;
+            this.labelabgleichprghinweis.Location = new System.Drawing.Point(250, 365);
+            this.labelabgleichprghinweis.Name = "labelabgleichprghinweis";
+            this.labelabgleichprghinweis.Size = new System.Drawing.Size(280, 13);
+            this.labelabgleichprghinweis.TabIndex = 150;
+            this.labelabgleichprghinweis.Text = "Die Software erkennt die eletronische Last selbstständig.";
             // 
             // labelabgleichprgtest
             // 
@@ -321,7 +321,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             this.Controls.Add(this.panel_sprache);
             this.Controls.Add(this.button_vorschau_el_d);
             this.Controls.Add(this.button_vorschau_el_f);
-            this.Controls.Add(this.labelableichprghinweis);
+            this.Controls.Add(this.labelabgleichprghinweis);
             this.Controls.Add(this.labelabgleichprgtest);
             this.Controls.Add(this.progressBar1);
             this.Controls.Add(this.listView1);
@@ -360,7 +360,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         System.Windows.Forms.RadioButton radioButton_english;
         System.Windows.Forms.Button button_vorschau_el_d;
         System.Windows.Forms.Button button_vorschau_el_f;
-        System.Windows.Forms.Label labelableichprghinweis;
+        System.Windows.Forms.Label labelabgleichprghinweis;
         System.Windows.Forms.Label labelabgleichprgtest;
         System.Windows.Forms.ProgressBar progressBar1;
         System.Windows.Forms.ListView listView1;

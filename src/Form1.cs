@@ -65,7 +65,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                 button_vorschau_el_e.Text = "Preview EL E";
                 button_vorschau_el_f.Text = "Preview EL F";
                 labelabgleichprgtest.Text = "This software is for following electronic loads and program versions:";
-                labelableichprghinweis.Text = "The software identifies the electronic load automatically.";
+                labelabgleichprghinweis.Text = "The software identifies the electronic load automatically.";
                 columnHeader1.Text = "Electronic load";
                 columnHeader2.Text = "Program versions";
             }
@@ -83,7 +83,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
                 button_vorschau_el_e.Text = "Vorschau EL E";
                 button_vorschau_el_f.Text = "Vorschau EL F";
                 labelabgleichprgtest.Text = "Die Abgleichsoftware ist für folgende elektronische Lasten und Programmversionen:";
-                labelableichprghinweis.Text = "Die Software erkennt die elektronische Last selbstständig.";
+                labelabgleichprghinweis.Text = "Die Software erkennt die elektronische Last selbstständig.";
                 columnHeader1.Text = "Elektronische Last";
                 columnHeader2.Text = "Programmversionen";
             }
@@ -375,7 +375,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             vorschau_b_d();
         }
 
-        private void button_vorschauel_d_Click(object sender, EventArgs e)
+        private void button_vorschau_el_d_Click(object sender, EventArgs e)
         {
             GlobalRef.ui_vorhanden = true;
             vorschau_b_d();

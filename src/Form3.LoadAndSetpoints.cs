@@ -542,7 +542,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         {
             // Enter resumes the id query. Any other key stops it while the operator is typing into
             // the field.
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 id_abfragen = true; // Werte-Update in 1s
             else
                 id_abfragen = false;
@@ -614,7 +614,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void numericEdit_is_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 is_abfragen = true; // Werte-Update in 1s
             else
                 is_abfragen = false;
@@ -687,7 +687,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void numericEdit_umin_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 umin_abfragen = true; // Werte-Update in 1s
             else
                 umin_abfragen = false;
@@ -789,7 +789,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void numericEdit_r_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 r_abfragen = true; // Werte-Update in 1s
             else
                 r_abfragen = false;
@@ -860,7 +860,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void numericEdit_umax_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 umax_abfragen = true; // Werte-Update in 1s
             else
                 umax_abfragen = false;
@@ -920,7 +920,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void numericEdit_mui_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 mui_abfragen = true; // Werte-Update in 1s
             else
                 mui_abfragen = false;
@@ -936,7 +936,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 
         private void numericEdit_mii_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 mii_abfragen = true; // Werte-Update in 1s
             else
                 mii_abfragen = false;
