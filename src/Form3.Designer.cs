@@ -379,7 +379,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         this.button_r_4 = new System.Windows.Forms.Button();
         this.panel_abgleich_r = new System.Windows.Forms.Panel();
         this.label_offset_r = new System.Windows.Forms.Label();
-        this.panel_offset_u = new System.Windows.Forms.Panel();
+        this.panel_offset_r = new System.Windows.Forms.Panel();
         this.button_rof_minus1000 = new System.Windows.Forms.Button();
         this.button_rof_plus1000 = new System.Windows.Forms.Button();
         this.button_rof_minus1 = new System.Windows.Forms.Button();
@@ -393,7 +393,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         this.button_speichern_r = new System.Windows.Forms.Button();
         this.label_gain_r = new System.Windows.Forms.Label();
         this.label_abgleich_r = new System.Windows.Forms.Label();
-        this.panel_gain_u = new System.Windows.Forms.Panel();
+        this.panel_gain_r = new System.Windows.Forms.Panel();
         this.button_rver_plus1000 = new System.Windows.Forms.Button();
         this.button_rver_minus1000 = new System.Windows.Forms.Button();
         this.button_rver_minus1 = new System.Windows.Forms.Button();
@@ -514,9 +514,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         this.panel_r_bereich.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.numericEdit_r)).BeginInit();
         this.panel_abgleich_r.SuspendLayout();
-        this.panel_offset_u.SuspendLayout();
+        this.panel_offset_r.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.numericEdit_rof)).BeginInit();
-        this.panel_gain_u.SuspendLayout();
+        this.panel_gain_r.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.numericEdit_rver)).BeginInit();
         this.SuspendLayout();
         // groupBox_meld

@@ -236,7 +236,7 @@ public partial class Form3 : System.Windows.Forms.Form
         private System.Windows.Forms.Button button_uiof_plus100;
         private System.Windows.Forms.Panel panel_abgleich_r;
         private System.Windows.Forms.Label label_offset_r;
-        private System.Windows.Forms.Panel panel_offset_u;
+        private System.Windows.Forms.Panel panel_offset_r;
         private System.Windows.Forms.Button button_rof_minus1;
         private System.Windows.Forms.Button button_rof_minus10;
         private System.Windows.Forms.Button button_rof_minus100;
@@ -248,7 +248,7 @@ public partial class Form3 : System.Windows.Forms.Form
         private System.Windows.Forms.Button button_speichern_r;
         private System.Windows.Forms.Label label_gain_r;
         private System.Windows.Forms.Label label_abgleich_r;
-        private System.Windows.Forms.Panel panel_gain_u;
+        private System.Windows.Forms.Panel panel_gain_r;
         private System.Windows.Forms.Button button_rver_plus1000;
         private System.Windows.Forms.Button button_rver_minus1000;
         private System.Windows.Forms.Button button_rver_minus1;
