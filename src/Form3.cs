@@ -11,26 +11,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
 {
 public partial class Form3 : System.Windows.Forms.Form
     {
-        /// <summary>
-        /// Both strings start null. Concatenation treats null as empty, but calling a member such
-        /// as Length, Split or Trim on either one before it is assigned throws
-        /// NullReferenceException.
-        /// </summary>
         string message_buffer,s_senden;
-        /// <summary>
-        /// int arithmetic is unchecked by default, so a counter that keeps being incremented
-        /// without a reset wraps from 2147483647 to -2147483648 instead of throwing. At one
-        /// increment per 100 ms that takes about 2^31 / 10 s, roughly 6.8 years.
-        /// </summary>
         int zaehler_timer1 = 0;
-        /// <summary>
-        /// Starts at zero. It is an instance field, so every new Form3 begins with a fresh count.
-        /// </summary>
         int fehler_kommunikation = 0;
-        /// <summary>
-        /// These eight fields have no initializer and start at 0. A read before the first
-        /// assignment therefore returns 0, which cannot be told apart from a stored zero.
-        /// </summary>
         int wert_id_button1;
         int wert_id_button2;
         int wert_id_button3;
@@ -39,11 +22,6 @@ public partial class Form3 : System.Windows.Forms.Form
         int wert_id_button6;
         int wert_id_button7;
         int wert_id_button8;
-        /// <summary>
-        /// Every flag starts false, so the window opens with all of them cleared. They are
-        /// independent fields, so any number of them can be true at the same time, and nothing in
-        /// the type limits them to one.
-        /// </summary>
         bool
         id_abfragen = false,
         is_abfragen = false,
@@ -86,19 +64,10 @@ public partial class Form3 : System.Windows.Forms.Form
         idafver_abfragen = false,
         iiafof_abfragen = false,
         iiafver_abfragen = false;
-        /// <summary>
-        /// Neither field has an initializer, so both start at 0.0. Dividing a double by 0.0 does
-        /// not throw. It gives Infinity, or NaN for 0.0 / 0.0, and that result carries on through
-        /// any later arithmetic.
-        /// </summary>
         double
         max_r,
         teiler_r;
 
-        /// <summary>
-        /// The control fields stay null until they are assigned, so none of them may be used in a
-        /// field initializer or anywhere before InitializeComponent has run.
-        /// </summary>
         private System.Windows.Forms.GroupBox groupBox_meld;
         private System.Windows.Forms.Panel panel_umax_led;
         private System.Windows.Forms.Label label87;
@@ -534,18 +503,10 @@ public partial class Form3 : System.Windows.Forms.Form
         /// </summary>
         private System.Windows.Forms.Button button_rof_minus1000;
         private System.Windows.Forms.Button button_rof_plus1000;
-        /// <summary>
-        /// Explicitly null, and it stays null unless it is assigned, so any code that disposes it
-        /// has to check for null first.
-        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
         public Form3()
         {
-            // This must stay the first statement. Every control field is null until it has been
-            // assigned, so code placed before this call that touches a control throws
-            // NullReferenceException. A handler that fires while this call is still running can
-            // also find controls declared further down still null.
             InitializeComponent();
         }
     }
