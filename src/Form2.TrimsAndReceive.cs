@@ -8,9 +8,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             // The step is applied only if the result stays within the range. Otherwise the button
             // does nothing rather than stopping at the limit: with maximum 1000 and value 950,
             // +100 leaves 950.
-            double z = numericEdit_idof.Value + 100;
-            if (z <= numericEdit_idof.Range.Maximum)
-                numericEdit_idof.Value = z;
+            double v_hilf = numericEdit_idof.Value + 100;
+            if (v_hilf <= numericEdit_idof.Range.Maximum)
+                numericEdit_idof.Value = v_hilf;
         }
         private void numericEdit_idver_ValueChanged(
           object sender, System.EventArgs e)
@@ -41,23 +41,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
           object sender, System.EventArgs e)
         {
             // The same rule applies downward: with minimum 0 and value 5, -10 leaves 5.
-            double z = numericEdit_idver.Value - 10;
-            if (z >= numericEdit_idver.Range.Minimum)
-                numericEdit_idver.Value = z;
+            double v_hilf = numericEdit_idver.Value - 10;
+            if (v_hilf >= numericEdit_idver.Range.Minimum)
+                numericEdit_idver.Value = v_hilf;
         }
         private void button_idver_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idver.Value - 100;
-            if (z >= numericEdit_idver.Range.Minimum)
-                numericEdit_idver.Value = z;
+            double v_hilf = numericEdit_idver.Value - 100;
+            if (v_hilf >= numericEdit_idver.Range.Minimum)
+                numericEdit_idver.Value = v_hilf;
         }
         private void button_idver_minus1000_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idver.Value - 1000;
-            if (z >= numericEdit_idver.Range.Minimum)
-                numericEdit_idver.Value = z;
+            double v_hilf = numericEdit_idver.Value - 1000;
+            if (v_hilf >= numericEdit_idver.Range.Minimum)
+                numericEdit_idver.Value = v_hilf;
         }
         private void button_idver_plus1_Click(object sender, System.EventArgs e)
         {
@@ -65,23 +65,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         }
         private void button_idver_plus10_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_idver.Value + 10;
-            if (z <= numericEdit_idver.Range.Maximum)
-                numericEdit_idver.Value = z;
+            double v_hilf = numericEdit_idver.Value + 10;
+            if (v_hilf <= numericEdit_idver.Range.Maximum)
+                numericEdit_idver.Value = v_hilf;
         }
         private void button_idver_plus100_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_idver.Value + 100;
-            if (z <= numericEdit_idver.Range.Maximum)
-                numericEdit_idver.Value = z;
+            double v_hilf = numericEdit_idver.Value + 100;
+            if (v_hilf <= numericEdit_idver.Range.Maximum)
+                numericEdit_idver.Value = v_hilf;
         }
         private void button_idver_plus1000_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_idver.Value + 1000;
+            double v_hilf = numericEdit_idver.Value + 1000;
             // The largest step, 1000, exists for the ver settings of id, ii and ui only. It
             // follows the same skip-if-out-of-range rule.
-            if (z <= numericEdit_idver.Range.Maximum)
-                numericEdit_idver.Value = z;
+            if (v_hilf <= numericEdit_idver.Range.Maximum)
+                numericEdit_idver.Value = v_hilf;
         }
         private void numericEdit_iiof_ValueChanged(
           object sender, System.EventArgs e)
@@ -107,16 +107,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         }
         private void button_iiof_minus10_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiof.Value - 10;
-            if (z >= numericEdit_iiof.Range.Minimum)
-                numericEdit_iiof.Value = z;
+            double v_hilf = numericEdit_iiof.Value - 10;
+            if (v_hilf >= numericEdit_iiof.Range.Minimum)
+                numericEdit_iiof.Value = v_hilf;
         }
         private void button_iiof_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiof.Value - 100;
-            if (z >= numericEdit_iiof.Range.Minimum)
-                numericEdit_iiof.Value = z;
+            double v_hilf = numericEdit_iiof.Value - 100;
+            if (v_hilf >= numericEdit_iiof.Range.Minimum)
+                numericEdit_iiof.Value = v_hilf;
         }
 
         private void button_iiof_plus1_Click(object sender, System.EventArgs e)
@@ -125,15 +125,15 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         }
         private void button_iiof_plus10_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiof.Value + 10;
-            if (z <= numericEdit_iiof.Range.Maximum)
-                numericEdit_iiof.Value = z;
+            double v_hilf = numericEdit_iiof.Value + 10;
+            if (v_hilf <= numericEdit_iiof.Range.Maximum)
+                numericEdit_iiof.Value = v_hilf;
         }
         private void button_iiof_plus100_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiof.Value + 100;
-            if (z <= numericEdit_iiof.Range.Maximum)
-                numericEdit_iiof.Value = z;
+            double v_hilf = numericEdit_iiof.Value + 100;
+            if (v_hilf <= numericEdit_iiof.Range.Maximum)
+                numericEdit_iiof.Value = v_hilf;
         }
 
         private void numericEdit_iiver_ValueChanged(
@@ -160,23 +160,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_iiver_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiver.Value - 10;
-            if (z >= numericEdit_iiver.Range.Minimum)
-                numericEdit_iiver.Value = z;
+            double v_hilf = numericEdit_iiver.Value - 10;
+            if (v_hilf >= numericEdit_iiver.Range.Minimum)
+                numericEdit_iiver.Value = v_hilf;
         }
         private void button_iiver_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiver.Value - 100;
-            if (z >= numericEdit_iiver.Range.Minimum)
-                numericEdit_iiver.Value = z;
+            double v_hilf = numericEdit_iiver.Value - 100;
+            if (v_hilf >= numericEdit_iiver.Range.Minimum)
+                numericEdit_iiver.Value = v_hilf;
         }
         private void button_iiver_minus1000_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiver.Value - 1000;
-            if (z >= numericEdit_iiver.Range.Minimum)
-                numericEdit_iiver.Value = z;
+            double v_hilf = numericEdit_iiver.Value - 1000;
+            if (v_hilf >= numericEdit_iiver.Range.Minimum)
+                numericEdit_iiver.Value = v_hilf;
         }
 
         private void button_iiver_plus1_Click(object sender, System.EventArgs e)
@@ -185,23 +185,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         }
         private void button_iiver_plus10_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiver.Value + 10;
-            if (z <= numericEdit_iiver.Range.Maximum)
-                numericEdit_iiver.Value = z;
+            double v_hilf = numericEdit_iiver.Value + 10;
+            if (v_hilf <= numericEdit_iiver.Range.Maximum)
+                numericEdit_iiver.Value = v_hilf;
         }
         private void button_iiver_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiver.Value + 100;
-            if (z <= numericEdit_iiver.Range.Maximum)
-                numericEdit_iiver.Value = z;
+            double v_hilf = numericEdit_iiver.Value + 100;
+            if (v_hilf <= numericEdit_iiver.Range.Maximum)
+                numericEdit_iiver.Value = v_hilf;
         }
         private void button_iiver_plus1000_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiver.Value + 1000;
-            if (z <= numericEdit_iiver.Range.Maximum)
-                numericEdit_iiver.Value = z;
+            double v_hilf = numericEdit_iiver.Value + 1000;
+            if (v_hilf <= numericEdit_iiver.Range.Maximum)
+                numericEdit_iiver.Value = v_hilf;
         }
 
         private void numericEdit_uiof_ValueChanged(
@@ -226,16 +226,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_uiof_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiof.Value - 10;
-            if (z >= numericEdit_uiof.Range.Minimum)
-                numericEdit_uiof.Value = z;
+            double v_hilf = numericEdit_uiof.Value - 10;
+            if (v_hilf >= numericEdit_uiof.Range.Minimum)
+                numericEdit_uiof.Value = v_hilf;
         }
         private void button_uiof_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiof.Value - 100;
-            if (z >= numericEdit_uiof.Range.Minimum)
-                numericEdit_uiof.Value = z;
+            double v_hilf = numericEdit_uiof.Value - 100;
+            if (v_hilf >= numericEdit_uiof.Range.Minimum)
+                numericEdit_uiof.Value = v_hilf;
         }
         private void button_uiof_plus1_Click(object sender, System.EventArgs e)
         {
@@ -243,16 +243,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         }
         private void button_uiof_plus10_Click(object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiof.Value + 10;
-            if (z <= numericEdit_uiof.Range.Maximum)
-                numericEdit_uiof.Value = z;
+            double v_hilf = numericEdit_uiof.Value + 10;
+            if (v_hilf <= numericEdit_uiof.Range.Maximum)
+                numericEdit_uiof.Value = v_hilf;
         }
         private void button_uiof_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiof.Value + 100;
-            if (z <= numericEdit_uiof.Range.Maximum)
-                numericEdit_uiof.Value = z;
+            double v_hilf = numericEdit_uiof.Value + 100;
+            if (v_hilf <= numericEdit_uiof.Range.Maximum)
+                numericEdit_uiof.Value = v_hilf;
         }
 
         private void numericEdit_uiver_ValueChanged(
@@ -279,23 +279,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_uiver_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiver.Value - 10;
-            if (z >= numericEdit_uiver.Range.Minimum)
-                numericEdit_uiver.Value = z;
+            double v_hilf = numericEdit_uiver.Value - 10;
+            if (v_hilf >= numericEdit_uiver.Range.Minimum)
+                numericEdit_uiver.Value = v_hilf;
         }
         private void button_uiver_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiver.Value - 100;
-            if (z >= numericEdit_uiver.Range.Minimum)
-                numericEdit_uiver.Value = z;
+            double v_hilf = numericEdit_uiver.Value - 100;
+            if (v_hilf >= numericEdit_uiver.Range.Minimum)
+                numericEdit_uiver.Value = v_hilf;
         }
         private void button_uiver_minus1000_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiver.Value - 1000;
-            if (z >= numericEdit_uiver.Range.Minimum)
-                numericEdit_uiver.Value = z;
+            double v_hilf = numericEdit_uiver.Value - 1000;
+            if (v_hilf >= numericEdit_uiver.Range.Minimum)
+                numericEdit_uiver.Value = v_hilf;
         }
         private void button_uiver_plus1_Click(object sender, System.EventArgs e)
         {
@@ -304,23 +304,23 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_uiver_plus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiver.Value + 10;
-            if (z <= numericEdit_uiver.Range.Maximum)
-                numericEdit_uiver.Value = z;
+            double v_hilf = numericEdit_uiver.Value + 10;
+            if (v_hilf <= numericEdit_uiver.Range.Maximum)
+                numericEdit_uiver.Value = v_hilf;
         }
         private void button_uiver_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiver.Value + 100;
-            if (z <= numericEdit_uiver.Range.Maximum)
-                numericEdit_uiver.Value = z;
+            double v_hilf = numericEdit_uiver.Value + 100;
+            if (v_hilf <= numericEdit_uiver.Range.Maximum)
+                numericEdit_uiver.Value = v_hilf;
         }
         private void button_uiver_plus1000_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_uiver.Value + 1000;
-            if (z <= numericEdit_uiver.Range.Maximum)
-                numericEdit_uiver.Value = z;
+            double v_hilf = numericEdit_uiver.Value + 1000;
+            if (v_hilf <= numericEdit_uiver.Range.Maximum)
+                numericEdit_uiver.Value = v_hilf;
         }
 
         private void numericEdit_idafof_ValueChanged(
@@ -346,16 +346,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_idafof_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafof.Value - 10;
-            if (z >= numericEdit_idafof.Range.Minimum)
-                numericEdit_idafof.Value = z;
+            double v_hilf = numericEdit_idafof.Value - 10;
+            if (v_hilf >= numericEdit_idafof.Range.Minimum)
+                numericEdit_idafof.Value = v_hilf;
         }
         private void button_idafof_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafof.Value - 100;
-            if (z >= numericEdit_idafof.Range.Minimum)
-                numericEdit_idafof.Value = z;
+            double v_hilf = numericEdit_idafof.Value - 100;
+            if (v_hilf >= numericEdit_idafof.Range.Minimum)
+                numericEdit_idafof.Value = v_hilf;
         }
         private void button_idafof_plus1_Click(object sender, System.EventArgs e)
         {
@@ -364,16 +364,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_idafof_plus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafof.Value + 10;
-            if (z <= numericEdit_idafof.Range.Maximum)
-                numericEdit_idafof.Value = z;
+            double v_hilf = numericEdit_idafof.Value + 10;
+            if (v_hilf <= numericEdit_idafof.Range.Maximum)
+                numericEdit_idafof.Value = v_hilf;
         }
         private void button_idafof_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafof.Value + 100;
-            if (z <= numericEdit_idafof.Range.Maximum)
-                numericEdit_idafof.Value = z;
+            double v_hilf = numericEdit_idafof.Value + 100;
+            if (v_hilf <= numericEdit_idafof.Range.Maximum)
+                numericEdit_idafof.Value = v_hilf;
         }
 
         private void numericEdit_idafver_ValueChanged(
@@ -400,16 +400,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_idafver_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafver.Value - 10;
-            if (z >= numericEdit_idafver.Range.Minimum)
-                numericEdit_idafver.Value = z;
+            double v_hilf = numericEdit_idafver.Value - 10;
+            if (v_hilf >= numericEdit_idafver.Range.Minimum)
+                numericEdit_idafver.Value = v_hilf;
         }
         private void button_idafver_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafver.Value - 100;
-            if (z >= numericEdit_idafver.Range.Minimum)
-                numericEdit_idafver.Value = z;
+            double v_hilf = numericEdit_idafver.Value - 100;
+            if (v_hilf >= numericEdit_idafver.Range.Minimum)
+                numericEdit_idafver.Value = v_hilf;
         }
         private void button_idafver_plus1_Click(
           object sender, System.EventArgs e)
@@ -419,16 +419,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_idafver_plus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafver.Value + 10;
-            if (z <= numericEdit_idafver.Range.Maximum)
-                numericEdit_idafver.Value = z;
+            double v_hilf = numericEdit_idafver.Value + 10;
+            if (v_hilf <= numericEdit_idafver.Range.Maximum)
+                numericEdit_idafver.Value = v_hilf;
         }
         private void button_idafver_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_idafver.Value + 100;
-            if (z <= numericEdit_idafver.Range.Maximum)
-                numericEdit_idafver.Value = z;
+            double v_hilf = numericEdit_idafver.Value + 100;
+            if (v_hilf <= numericEdit_idafver.Range.Maximum)
+                numericEdit_idafver.Value = v_hilf;
         }
 
         private void numericEdit_iiafof_ValueChanged(
@@ -453,16 +453,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_iiafof_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafof.Value - 10;
-            if (z >= numericEdit_iiafof.Range.Minimum)
-                numericEdit_iiafof.Value = z;
+            double v_hilf = numericEdit_iiafof.Value - 10;
+            if (v_hilf >= numericEdit_iiafof.Range.Minimum)
+                numericEdit_iiafof.Value = v_hilf;
         }
         private void button_iiafof_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafof.Value - 100;
-            if (z >= numericEdit_iiafof.Range.Minimum)
-                numericEdit_iiafof.Value = z;
+            double v_hilf = numericEdit_iiafof.Value - 100;
+            if (v_hilf >= numericEdit_iiafof.Range.Minimum)
+                numericEdit_iiafof.Value = v_hilf;
         }
         private void button_iiafof_plus1_Click(object sender, System.EventArgs e)
         {
@@ -471,16 +471,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_iiafof_plus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafof.Value + 10;
-            if (z <= numericEdit_iiafof.Range.Maximum)
-                numericEdit_iiafof.Value = z;
+            double v_hilf = numericEdit_iiafof.Value + 10;
+            if (v_hilf <= numericEdit_iiafof.Range.Maximum)
+                numericEdit_iiafof.Value = v_hilf;
         }
         private void button_iiafof_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafof.Value + 100;
-            if (z <= numericEdit_iiafof.Range.Maximum)
-                numericEdit_iiafof.Value = z;
+            double v_hilf = numericEdit_iiafof.Value + 100;
+            if (v_hilf <= numericEdit_iiafof.Range.Maximum)
+                numericEdit_iiafof.Value = v_hilf;
         }
 
         private void numericEdit_iiafver_ValueChanged(
@@ -507,16 +507,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_iiafver_minus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafver.Value - 10;
-            if (z >= numericEdit_iiafver.Range.Minimum)
-                numericEdit_iiafver.Value = z;
+            double v_hilf = numericEdit_iiafver.Value - 10;
+            if (v_hilf >= numericEdit_iiafver.Range.Minimum)
+                numericEdit_iiafver.Value = v_hilf;
         }
         private void button_iiafver_minus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafver.Value - 100;
-            if (z >= numericEdit_iiafver.Range.Minimum)
-                numericEdit_iiafver.Value = z;
+            double v_hilf = numericEdit_iiafver.Value - 100;
+            if (v_hilf >= numericEdit_iiafver.Range.Minimum)
+                numericEdit_iiafver.Value = v_hilf;
         }
         private void button_iiafver_plus1_Click(
           object sender, System.EventArgs e)
@@ -526,16 +526,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_iiafver_plus10_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafver.Value + 10;
-            if (z <= numericEdit_iiafver.Range.Maximum)
-                numericEdit_iiafver.Value = z;
+            double v_hilf = numericEdit_iiafver.Value + 10;
+            if (v_hilf <= numericEdit_iiafver.Range.Maximum)
+                numericEdit_iiafver.Value = v_hilf;
         }
         private void button_iiafver_plus100_Click(
           object sender, System.EventArgs e)
         {
-            double z = numericEdit_iiafver.Value + 100;
-            if (z <= numericEdit_iiafver.Range.Maximum)
-                numericEdit_iiafver.Value = z;
+            double v_hilf = numericEdit_iiafver.Value + 100;
+            if (v_hilf <= numericEdit_iiafver.Range.Maximum)
+                numericEdit_iiafver.Value = v_hilf;
         }
 
         private void serialPort1_DataReceived(

@@ -782,16 +782,16 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
             // A step that would go below Minimum is skipped, not clamped. Example: 5 above
             // Minimum, so minus 10 leaves the value unchanged. Each accepted change queues an
             // "idof" command through ValueChanged.
-            double d = numericEdit_idof.Value - 10;
-            if (d >= numericEdit_idof.Range.Minimum)
-                numericEdit_idof.Value = d;
+            double v_hilf = numericEdit_idof.Value - 10;
+            if (v_hilf >= numericEdit_idof.Range.Minimum)
+                numericEdit_idof.Value = v_hilf;
         }
 
         private void button_idof_minus100_Click(object sender, EventArgs e)
         {
-            double d = numericEdit_idof.Value - 100;
-            if (d >= numericEdit_idof.Range.Minimum)
-                numericEdit_idof.Value = d;
+            double v_hilf = numericEdit_idof.Value - 100;
+            if (v_hilf >= numericEdit_idof.Range.Minimum)
+                numericEdit_idof.Value = v_hilf;
         }
 
         private void button_idof_plus1_Click(object sender, EventArgs e)
@@ -802,9 +802,9 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x
         private void button_idof_plus10_Click(object sender, EventArgs e)
         {
             // A step that would exceed Maximum is skipped entirely, not clamped to Maximum.
-            double d = numericEdit_idof.Value + 10;
-            if (d <= numericEdit_idof.Range.Maximum)
-                numericEdit_idof.Value = d;
+            double v_hilf = numericEdit_idof.Value + 10;
+            if (v_hilf <= numericEdit_idof.Range.Maximum)
+                numericEdit_idof.Value = v_hilf;
         }
     }
 }
