@@ -4,7 +4,7 @@ namespace Abgleichprogramm_elektronische_Lasten_V4x.Properties
 	[global::System.CodeDom.Compiler.GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
 	internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
 	{
-		private static Settings defaultInstance = (Settings)global::System.Configuration.ApplicationSettingsBase.Synchronized((Settings)new Settings());
+		private static Settings defaultInstance = (Settings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings());
 
 		public static Settings Default
 		{
